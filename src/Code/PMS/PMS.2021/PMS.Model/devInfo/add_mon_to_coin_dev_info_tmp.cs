@@ -1,0 +1,147 @@
+using System;
+
+
+namespace PMS.Model.devInfo
+{
+    [Serializable]
+    public class add_mon_to_coin_dev_info_tmp
+    {
+        private int _id;
+        private string _ucode;
+        private string _devadr;
+        private string _coindevadr;
+        private int _jiao_5;
+        private int _jiao_2;
+        private int _yuan_1;
+        private DateTime _dealtm;
+        private float _dealmon;
+        private string _add_msg;
+        private int _jiao_1;
+
+        public add_mon_to_coin_dev_info_tmp()
+        {
+        }
+        public int Jiao_1
+        {
+            set
+            {
+                this._jiao_1 =value;
+            }
+            get
+            {
+                return this._jiao_1;
+            }
+        }
+
+        public int id
+        {
+            set
+            {
+                this._id =value;
+            }
+            get
+            {
+                return this._id;
+            }
+        }
+        public string uCode
+        {
+            set
+            {
+                this._ucode =value;
+            }
+            get
+            {
+                return this._ucode;
+            }
+        }
+        public string devAdr
+        {
+            set
+            {
+                this._devadr =value;
+            }
+            get
+            {
+                return this._devadr;
+            }
+        }
+        public string coinDevAdr
+        {
+            set
+            {
+                this._coindevadr =value;
+            }
+            get
+            {
+                return this._coindevadr;
+            }
+        }
+        public int Jiao_5
+        {
+            set
+            {
+                this._jiao_5 =value;
+            }
+            get
+            {
+                return this._jiao_5;
+            }
+        }
+        public int Jiao_2
+        {
+            set
+            {
+                this._jiao_2 =value;
+            }
+            get
+            {
+                return this._jiao_2;
+            }
+        }
+        public int yuan_1
+        {
+            set
+            {
+                this._yuan_1 =value;
+            }
+            get
+            {
+                return this._yuan_1;
+            }
+        }
+        public DateTime dealTm
+        {
+            set
+            {
+                this._dealtm =value;
+            }
+            get
+            {
+                return this._dealtm;
+            }
+        }
+        public float dealMon
+        {
+            set
+            {
+                this._dealmon =value;
+            }
+            get
+            {
+                return this._dealmon;
+            }
+        }
+        public string Add_msg
+        {
+            set
+            {
+                this._add_msg =value;
+            }
+            get
+            {
+                return this._add_msg;
+            }
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+
+namespace PMS.Model.ThirdService.ZTE
+{
+    public class synusertypeinfo : InfoBase_ZTE
+    {
+        public synusertypeinfo()
+        {
+            this.HttpType = "POST";
+            this.TargetType = "SR1";
+            this.ServiceName = "synusertypeinfo";
+            this.request = new Request();
+            this.result = new Result();
+
+        }
+
+        [Serializable]
+        public class Request : RequestBase_ZTE
+        {
+            public override void SetToken(string token)
+            {
+                this._token = token;
+            }
+
+            private string _token = string.Empty;
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+
+            private element _elements = new element();
+            public element elements
+            {
+                get { return _elements; }
+                set { _elements = value; }
+            }
+
+            public class element : ElementBase_ZTE_Request
+            {
+                private string _vehicleNo = string.Empty;
+                public string vehicleNo
+                {
+                    get { return _vehicleNo; }
+                    set { _vehicleNo = value; }
+                }
+                private string _images = string.Empty;
+                public string phoneno
+                {
+                    get { return _images; }
+                    set { _images = value; }
+                }
+
+                private string _imagesName = string.Empty;
+                public string username
+                {
+                    get { return _imagesName; }
+                    set { _imagesName = value; }
+                }
+                private string _uploadTime = string.Empty;
+                public string address
+                {
+                    get { return _uploadTime; }
+                    set { _uploadTime = value; }
+                }
+
+                private string _orderId = string.Empty;
+                /// <summary>
+                /// 用户上次使用接口的时间
+                /// </summary>
+                public string latestlogintime
+                {
+                    get { return _orderId; }
+                    set { _orderId = value; }
+                }
+
+                private string _parkinglotId = string.Empty;
+                public string carType
+                {
+                    get { return _parkinglotId; }
+                    set { _parkinglotId = value; }
+                }
+
+                private string _plateColor = string.Empty;
+                public string plateColor
+                {
+                    get { return _plateColor; }
+                    set { _plateColor = value; }
+                }
+
+                private string _parkinglotNo = string.Empty;
+                public string parkinglotNo
+                {
+                    get { return _parkinglotNo; }
+                    set { _parkinglotNo = value; }
+                }
+
+                private string _userType = string.Empty;
+
+                public string userType
+                {
+                    get { return _userType; }
+                    set { _userType = value; }
+                }
+
+                private string _owner = string.Empty;
+                public string owner
+                {
+                    get { return _owner; }
+                    set { _owner = value; }
+                }
+
+                private string _idCard = string.Empty;
+                public string idCard
+                {
+                    get { return _idCard; }
+                    set { _idCard = value; }
+                }
+
+                private string _effectiveTime = string.Empty;
+                public string effectiveTime
+                {
+                    get { return _effectiveTime; }
+                    set { _effectiveTime = value; }
+                }
+
+                private string _expiredTime = string.Empty;
+                public string expiredTime
+                {
+                    get { return _expiredTime; }
+                    set { _expiredTime = value; }
+                }
+            }
+        }
+
+
+        [Serializable]
+        public class Result : ResultBase_ZTE
+        {
+            public Result()
+            {
+            }
+
+
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PMS.Model.ThirdService
+{
+    public class ResultBase
+    {
+        public ResultBase()
+        {
+
+        }
+    }
+}
