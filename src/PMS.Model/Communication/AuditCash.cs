@@ -8,7 +8,7 @@ namespace PMS.Model.Communication
     /// </summary>
     public class AuditCash
     {
-        public PayStation pcInfo;
+        public hardwareSetting.PayStation pcInfo;
         /// <summary>
         /// 记录开始时间
         /// </summary>
