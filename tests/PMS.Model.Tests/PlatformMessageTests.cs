@@ -74,6 +74,19 @@ namespace PMS.Model.Tests
             Assert.Equal("ok", reply.message);
             Assert.Equal("12", Assert.Single(reply.data).freeParkingSpace);
             Assert.Equal("80", reply.data[0].totalParkingSpace);
+
+            Assert.Equal(msg.TargetType, new noPassPay().TargetType);
+        }
+
+        [Fact]
+        public void ZxdzQueryFeeReplyKeepsBothParkingTimes()
+        {
+            queryFee_Result reply = JsonConvert.DeserializeObject<queryFee_Result>(
+                "{\"code\":\"200\",\"data\":[{\"inTime\":\"2026-12-10 08:00:00\",\"outTime\":\"2026-12-10 10:00:00\",\"charge\":[{\"due\":\"800\",\"paid\":\"300\",\"unpaid\":\"500\"}]}]}");
+            data fee = Assert.Single(reply.data);
+            Assert.Equal("2026-12-10 08:00:00", fee.inTime);
+            Assert.Equal("2026-12-10 10:00:00", fee.outTime);
+            Assert.Equal("500", Assert.Single(fee.charge).unpaid);
         }
 
         [Fact]

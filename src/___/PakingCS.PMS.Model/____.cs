@@ -38,7 +38,7 @@ namespace PMS.Model.ThirdService.ZXDZ {
         /// <summary>
         /// 驶出停车场时间
         /// </summary>
-        public string outTtime { get; set; }
+        public string outTime { get; set; }
         /// <summary>
         /// 停车场编号
         /// </summary>
@@ -305,7 +305,7 @@ namespace PMS.Model.ThirdService.ZXDZ {
         public noPassPay() {
             IsGetToken = true;
             HttpType = "POST";
-            TargetType = "pay";
+            TargetType = "Pay";
             ServiceName = "noPassPay";
 
             request = new Request();
