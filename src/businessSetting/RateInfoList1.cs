@@ -36,8 +36,7 @@ namespace PMS.Model.businessSetting
         private int _isMaxMon;
         public int isMaxMon
         {
-            get { return _isMaxMon
-                        ; }
+            get { return _isMaxMon; }
             set { _isMaxMon = value; }
         }
 

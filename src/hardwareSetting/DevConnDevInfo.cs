@@ -116,7 +116,7 @@ namespace PMS.Model.hardwareSetting
             set { _AlarmIP = value; }
         }
 
-        private String _BackUpCameraIP { get; set; }
+        private String _BackUpCameraIP;
 
         public String BackUpCameraIP
         {
@@ -165,7 +165,7 @@ namespace PMS.Model.hardwareSetting
             set { _ParkingAreaID = value; }
         }
 
-        private String _ETCIP { get; set; }
+        private String _ETCIP;
 
         public String ETCIP
         {

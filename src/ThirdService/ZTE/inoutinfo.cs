@@ -320,14 +320,14 @@ namespace PMS.Model.ThirdService.ZTE
                     set { _userType = value; }
                 }
 
-                private int _bindVehicleNoo = 0;
+                private int _bindVehicleNo = 0;
                 /// <summary>
                 /// 绑定的车辆数：0-未绑定；1-绑定；2-绑定并使用其中一个
                 /// </summary>
                 public int bindVehicleNo
                 {
-                    get { return _bindVehicleNoo; }
-                    set { _bindVehicleNoo = value; }
+                    get { return _bindVehicleNo; }
+                    set { _bindVehicleNo = value; }
                 }
             }
         }

@@ -44,41 +44,41 @@ namespace PMS.Model.ThirdService.ZTE
                     get { return _vehicleNo; }
                     set { _vehicleNo = value; }
                 }
-                private string _images = string.Empty;
+                private string _phoneno = string.Empty;
                 public string phoneno
                 {
-                    get { return _images; }
-                    set { _images = value; }
+                    get { return _phoneno; }
+                    set { _phoneno = value; }
                 }
 
-                private string _imagesName = string.Empty;
+                private string _username = string.Empty;
                 public string username
                 {
-                    get { return _imagesName; }
-                    set { _imagesName = value; }
+                    get { return _username; }
+                    set { _username = value; }
                 }
-                private string _uploadTime = string.Empty;
+                private string _address = string.Empty;
                 public string address
                 {
-                    get { return _uploadTime; }
-                    set { _uploadTime = value; }
+                    get { return _address; }
+                    set { _address = value; }
                 }
 
-                private string _orderId = string.Empty;
+                private string _latestlogintime = string.Empty;
                 /// <summary>
                 /// 用户上次使用接口的时间
                 /// </summary>
                 public string latestlogintime
                 {
-                    get { return _orderId; }
-                    set { _orderId = value; }
+                    get { return _latestlogintime; }
+                    set { _latestlogintime = value; }
                 }
 
-                private string _parkinglotId = string.Empty;
+                private string _carType = string.Empty;
                 public string carType
                 {
-                    get { return _parkinglotId; }
-                    set { _parkinglotId = value; }
+                    get { return _carType; }
+                    set { _carType = value; }
                 }
 
                 private string _plateColor = string.Empty;
